@@ -1,4 +1,5 @@
 using System;
+using Microsoft.Win32;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -19,6 +20,8 @@ namespace BraraLia.Pages
         private string[] motorValues = new string[8];
         private string[] pageDataMemory = new string[50];
         private string[] outParameters = new string[30];
+        // The results as the results page shows them, handed back to it on Back.
+        private string[] resultParameters;
         private string[] paramDetail = new string[30];
         private string[] paramUnit = new string[30];
         private string[] appInfo = new string[5];
@@ -36,8 +39,8 @@ namespace BraraLia.Pages
         private string lead2 = AppDomain.CurrentDomain.BaseDirectory + @"\System Pictures\" + "leadG.JPG";
 
         /// <summary>
-        /// The arrays are kept as references and not copied, so the result pages and this page
-        /// share and change the same arrays.
+        /// The arrays are kept as references and not copied, except outParameters: this page
+        /// converts its own copy for the report, and Back hands the results page the values it had.
         /// </summary>
         public customerPage(string[] op, string[] pd, string[] pu, string[] ai, string[] mv, string[] dm, int cbIdx, string rs, string dim, string weight,string[] inpD, string[] inpV, string[] inpU, string ts)
         {
@@ -49,15 +52,14 @@ namespace BraraLia.Pages
             pageDataMemory = dm;
             selectedIndex = cbIdx;
             radioSelector = rs;
-            outParameters = op;
+            resultParameters = op;
+            outParameters = (string[])op.Clone();
             paramDetail = pd;
             paramUnit = pu;
             appInfo = ai;
             inpDetails = inpD;
             inpValue = inpV;
             inpUnit = inpU;
-            // This runs on every construction, which changes outParameters in place. The same
-            // array then goes back to the results page on Back, so the slot stays converted.
             unitConverterFunc();
         }
 
@@ -119,6 +121,31 @@ namespace BraraLia.Pages
             }
         }
 
+        /// <summary>
+        /// Asks where to save the report and writes it there with the two pictures of the joint.
+        /// Nothing is written when the dialog is cancelled.
+        /// </summary>
+        private void excelMaker()
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "Excel workbook (*.xlsx)|*.xlsx";
+            dialog.DefaultExt = ".xlsx";
+            if (dialog.ShowDialog() != true)
+            {
+                return;
+            }
+            string picture1 = null, picture2 = null;
+            if (appInfo[0] == "Application joint type is Rotary") { picture1 = rotary1; picture2 = rotary2; }
+            if (appInfo[0] == "Application joint type is Rack&Pinion") { picture1 = rack1; picture2 = rack2; }
+            if (appInfo[0] == "Application joint type is LeadScrew") { picture1 = lead1; picture2 = lead2; }
+            if (appInfo[0] == "Application joint type is BeltDrive") { picture1 = belt1; picture2 = belt2; }
+            string[] details = { tbDetail0.Text, tbDetail1.Text, tbDetail2.Text, tbDetail3.Text, tbDetail4.Text, tbDetail5.Text, tbDetail6.Text };
+            string[] customer = { tbCustomer0.Text, tbCustomer1.Text, tbCustomer2.Text, tbCustomer3.Text, tbCustomer4.Text, tbCustomer5.Text, tbCustomer6.Text };
+            excelReport.writeFunc(dialog.FileName, details, customer, appInfo, inpDetails, inpValue, inpUnit, paramDetail, outParameters, paramUnit, testStatus, picture1, picture2);
+            excelCreated = true;
+            MessageBox.Show("The report is saved in " + dialog.FileName, "Information", MessageBoxButton.OK, MessageBoxImage.Information);
+        }
+
         private void Image_PreviewMouseDown_1(object sender, MouseButtonEventArgs e)
         {
             excelMaker();
@@ -141,22 +168,22 @@ namespace BraraLia.Pages
                 // Back rebuilds the results page from the stored arrays and selections. Every
                 // value goes to the page for the current joint type, keeping the user's earlier
                 // state.
-                rotaryPage2 p2 = new rotaryPage2(motorValues, pageDataMemory, outParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
+                rotaryPage2 p2 = new rotaryPage2(motorValues, pageDataMemory, resultParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
                 this.NavigationService.Navigate(p2);
             }
             if (appInfo[0] == "Application joint type is Rack&Pinion")
             {
-                rackPage2 p3 = new rackPage2(motorValues, pageDataMemory, outParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
+                rackPage2 p3 = new rackPage2(motorValues, pageDataMemory, resultParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
                 this.NavigationService.Navigate(p3);
             }
             if (appInfo[0] == "Application joint type is LeadScrew")
             {
-                leadPage2 p4 = new leadPage2(motorValues, pageDataMemory, outParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
+                leadPage2 p4 = new leadPage2(motorValues, pageDataMemory, resultParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
                 this.NavigationService.Navigate(p4);
             }
             if (appInfo[0] == "Application joint type is BeltDrive")
             {
-                beltPage2 p5 = new beltPage2(motorValues, pageDataMemory, outParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
+                beltPage2 p5 = new beltPage2(motorValues, pageDataMemory, resultParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
                 this.NavigationService.Navigate(p5);
             }
         }

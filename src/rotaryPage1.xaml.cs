@@ -1,0 +1,26 @@
+using System.Windows.Controls;
+
+namespace BraraLia.Pages
+{
+    /// <summary>
+    /// Interaction logic for rotaryPage1.xaml: the application data of a rotary table driven through a reducer.
+    /// </summary>
+    public partial class rotaryPage1 : jointPage1
+    {
+        public rotaryPage1(string[] mv, int si, string rs, string[] dm, string dim, string weight)
+            : base("Rotary", mv, si, rs, dm, dim, weight)
+        {
+            InitializeComponent();
+            tbUnit0.Text = rdDim;
+            tbUnit1.Text = rdWeight;
+            boxesFunc(new[] { tbInput0, tbInput1, tbInput2, tbInput3, tbInput4, tbInput5, tbInput6, tbInput7, tbInput8, tbInput9 },
+                new[] { tbDetail0, tbDetail1, tbDetail2, tbDetail3, tbDetail4, tbDetail5, tbDetail6, tbDetail7, tbDetail8, tbDetail9 },
+                new[] { tbUnit0, tbUnit1, tbUnit2, tbUnit3, tbUnit4, tbUnit5, tbUnit6, tbUnit7, tbUnit8, tbUnit9 });
+        }
+
+        protected override Page resultPageFunc(string[] outParameters, string[] appInfo, string[] inpDetails, string[] inpValue, string[] inpUnit, string testStatus)
+        {
+            return new rotaryPage2(motorValues, pageDataMemory, outParameters, appInfo, selectedIdx, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit, testStatus);
+        }
+    }
+}

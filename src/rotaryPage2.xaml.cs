@@ -1,0 +1,24 @@
+using System.Windows.Controls;
+
+namespace BraraLia.Pages
+{
+    /// <summary>
+    /// Interaction logic for rotaryPage2.xaml: the sizing results of a rotary table driven through a reducer.
+    /// </summary>
+    public partial class rotaryPage2 : jointPage2
+    {
+        public rotaryPage2(string[] mv, string[] dm, string[] op, string[] ai, int si, string rs, string dim, string weight, string[] inpD, string[] inpV, string[] inpU, string ts)
+            : base(mv, dm, op, ai, si, rs, dim, weight, inpD, inpV, inpU, ts)
+        {
+            InitializeComponent();
+            showFunc(new[] { tbParam0, tbParam1, tbParam2, tbParam3, tbParam4, tbParam5, tbParam6, tbParam7 },
+                new[] { tbParamUnit0, tbParamUnit1, tbParamUnit2, tbParamUnit3, tbParamUnit4, tbParamUnit5, tbParamUnit6, tbParamUnit7 },
+                new[] { tbResult0, tbResult1, tbResult2, tbResult3, tbResult4, tbResult5, tbResult6, tbResult7 }, tbStatus, -1);
+        }
+
+        protected override Page inputPageFunc()
+        {
+            return new rotaryPage1(motorValues, selectedIdx, radioSelector, pageDataMemory, rdDim, rdWeight);
+        }
+    }
+}
