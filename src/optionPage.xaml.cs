@@ -13,12 +13,12 @@ namespace BraraLia.Pages
     public partial class optionPage : Page
     {
         /// <summary>
-        /// temp and temp2th hold the drive-only text that motorDefineFunction writes, before any
-        /// motor details are added. mechanicalSpecFunc always rebuilds both spec lines from these
-        /// two fields, so picking one motor after another replaces the power and resistor part
-        /// instead of appending to it.
+        /// driveSpecificationText and brakeEncoderSpecText hold the drive-only text that
+        /// motorDefineFunction writes, before any motor details are added. mechanicalSpecFunc
+        /// always rebuilds both spec lines from these two fields, so picking one motor after
+        /// another replaces the power and resistor part instead of appending to it.
         /// </summary>
-        private String rdDim, rdWeight,temp,temp2th;
+        private String rdDim, rdWeight,driveSpecificationText,brakeEncoderSpecText;
         /// <summary>
         /// dim and weight are kept only so the Back button can hand them to a new secondPage. This
         /// page reads neither of them.
@@ -56,8 +56,9 @@ namespace BraraLia.Pages
             // pictures. At this point cbMotor has no selection yet, so no motor data appears until
             // the user picks one.
             cbDrive.SelectedIndex = 0;
-            // This second call fills the motor list for drive 0 again and refreshes temp and
-            // temp2th. Those two fields must match the current drive before any motor is chosen.
+            // This second call fills the motor list for drive 0 again and refreshes
+            // driveSpecificationText and brakeEncoderSpecText. Those two fields must match the
+            // current drive before any motor is chosen.
             motorDefineFunction();
 
 
@@ -136,7 +137,7 @@ namespace BraraLia.Pages
                     cbMotor.Items.Add("EML-10AFDxx");
                 // Drive 0 is the only 200 to 230 VAC drive whose text says "ENCODER PULSE
                 // FEEDBACK: NO". Motor power and resistor data are appended later by
-                // mechanicalSpecFunc through temp2th and temp.
+                // mechanicalSpecFunc through brakeEncoderSpecText and driveSpecificationText.
                 tbBrakeEncoderSpec.Text = "Control Method=SVPWM | Encoder feedback = 17 bit absolute (131072P/R) & 20 bit incremental (ONLY AFD series) (1048576P/R) & 23 bit absolute (8388608P/R) | ";
                 tbDriveSpecification.Text = "RATED POWER: input voltage 3P/1P 200 to 230VAC(50/60HZ) | DIGITAL IO: 8IN - 4OUT (for each axis) | ANALOG INPUT: NO | ENCODER PULSE FEEDBACK: NO | COMMUNICATION: CANopen - Modbus 485 | POSITION CONTROL TYPE: Sign/Pulse - ccw + Cw - 90°phase Difference 2-phase (Phase A + Phase B)";
                 break;
@@ -376,8 +377,8 @@ namespace BraraLia.Pages
             // Saved after the switch so these fields hold exactly the drive text just written,
             // with no motor details in it. mechanicalSpecFunc builds on these copies, not on the
             // boxes, because the boxes may already hold motor details.
-            temp = tbDriveSpecification.Text;
-            temp2th= tbBrakeEncoderSpec.Text;
+            driveSpecificationText = tbDriveSpecification.Text;
+            brakeEncoderSpecText= tbBrakeEncoderSpec.Text;
         }
 
         /// <summary>
@@ -857,11 +858,11 @@ namespace BraraLia.Pages
         /// <summary>
         /// Maps each drive and motor index pair to one motor frame. Each block writes seven
         /// dimension boxes, a dimension picture (opImage1), a torque-curve picture (opImage2), and
-        /// the power and resistor text added to temp and temp2th. The blocks are separate ifs, not
-        /// else-ifs, so if two conditions ever matched the same pair, the later block would
-        /// overwrite the earlier one. As written, each pair appears in one block at most. The
-        /// single | operators are non-short-circuit boolean ORs, which give the same result as ||
-        /// here because the operands have no side effects.
+        /// the power and resistor text added to driveSpecificationText and brakeEncoderSpecText.
+        /// The blocks are separate ifs, not else-ifs, so if two conditions ever matched the same
+        /// pair, the later block would overwrite the earlier one. As written, each pair appears in
+        /// one block at most. The single | operators are non-short-circuit boolean ORs, which give
+        /// the same result as || here because the operands have no side effects.
         /// </summary>
         private void mechanicalSpecFunc()
         {
@@ -885,13 +886,13 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMJ01GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMJ01DIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                // The text is rebuilt from temp, the drive-only text, and not from the box's
-                // current content. Repeated motor changes therefore never stack several power
-                // entries. For example, choosing index 0 and then index 1 on drive 0 ends with
-                // only " | POWER = 750 Watt".
-                tbDriveSpecification.Text = temp +" | POWER = 100 Watt";
+                // The text is rebuilt from driveSpecificationText, the drive-only text, and not
+                // from the box's current content. Repeated motor changes therefore never stack
+                // several power entries. For example, choosing index 0 and then index 1 on drive 0
+                // ends with only " | POWER = 750 Watt".
+                tbDriveSpecification.Text = driveSpecificationText +" | POWER = 100 Watt";
                 tbBrakeEncoderSpec.Text= null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = -- | External Resistor Specification = --";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = -- | External Resistor Specification = --";
 
             }
             // EMJ-04 at 400 Watt. Its index is 0 on drives 0, 2, 6 and 7. On drive 1 both the -WR
@@ -910,9 +911,9 @@ namespace BraraLia.Pages
                 // torque-curve picture and the numbers differ.
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMJ040810DIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 400 Watt";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 400 Watt";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             // EMJ-08 at 750 Watt. Its index is one above EMJ-04 in each list that contains it.
             if ((d == 0 && m == 1) | (d == 2 && m == 1) | (d == 1 && (m == 2 || m == 5 )) | (d == 5 && (m == 1 || m == 4)) | (d == 6 && m == 1) | (d == 7 && m == 1))
@@ -927,9 +928,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMJ08GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMJ040810DIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 750 Watt";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 750 Watt";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
 
             }
 
@@ -948,9 +949,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMJ10GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMJ040810DIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 1 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
 
             }
             // EMG-10 at 1 KW. On drives 1, 5 and 9 the A and B suffix variants sit at different
@@ -968,9 +969,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMG10GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 1 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
 
             }
             // EML-10 at 1 KW. Same flange values as EMG-10 but longer. Boxes 3 and 4 are 210 and
@@ -988,9 +989,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EML10GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 1 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
 
             }
             // EMG-15 at 1.5 KW. It appears only on drives 5, 6, 7 and 9. From here on the internal
@@ -1007,9 +1008,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMG15GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1.5 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 1.5 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
 
             }
             // EMG-20 at 2 KW. Its numbers match EML-10 (210 and 264.5), but it uses the EMG
@@ -1027,9 +1028,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMG20GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 2 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 2 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
 
             }
 
@@ -1050,9 +1051,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EML20GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 2 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 2 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(60 ohm/ 80 W) / D series(200 ohm/ 80 W) | External Resistor Specification = A series(25 ohm/200~300 W) / D series(40 ohm/ 200~300 W)";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = A series(60 ohm/ 80 W) / D series(200 ohm/ 80 W) | External Resistor Specification = A series(25 ohm/200~300 W) / D series(40 ohm/ 200~300 W)";
 
             }
            
@@ -1073,9 +1074,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMG30GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 3 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 3 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
 
             }
             // EML-30 at 3 KW. Same mapping pattern as EMG-30, one index later on every drive.
@@ -1093,9 +1094,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EML30GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 3 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 3 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
 
             }
             // EMG-50 at 5 KW. Its D series external resistor, 20 ohm/ 600~1000 W, differs from the
@@ -1114,9 +1115,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMG50GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 5 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 5 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(20 ohm/ 600~1000 W)";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(20 ohm/ 600~1000 W)";
 
             }
             // EML-40 at 4 KW. It is the last entry of the drive 5, 6, 7, 8 and 9 lists, after
@@ -1134,9 +1135,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EML40GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 4 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 4 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
 
             }
             // EMB-75 at 7.5 KW. It is available only on drive 10, and its resistor text gives D
@@ -1154,9 +1155,9 @@ namespace BraraLia.Pages
                 opImage2.Source = new BitmapImage(new Uri("/OptionPhotos/EMB75GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/OptionPhotos/EMBDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 7.5 KW";
+                tbDriveSpecification.Text = driveSpecificationText + " | POWER = 7.5 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = D series(20 ohm/ 1500 W) | External Resistor Specification = D series(17 ohm/ 2000~3000 W)";
+                tbBrakeEncoderSpec.Text = brakeEncoderSpecText + " | Internal Resistor = D series(20 ohm/ 1500 W) | External Resistor Specification = D series(17 ohm/ 2000~3000 W)";
 
             }
         }
